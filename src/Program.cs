@@ -8,10 +8,10 @@ namespace The_Improbable_Quiz
     class Program
     {
        
-        static string script = @"Resources\script.txt";
-        static string riddles = @"Resources\riddles.txt";
-        static string checkYes = @"synonyms\yes.txt";
-        static string checkNo = @"synonyms\no.txt";
+        static string script = @"Resources/script.txt";
+        static string riddles = @"Resources/riddles.txt";
+        static string checkYes = @"synonyms/yes.txt";
+        static string checkNo = @"synonyms/no.txt";
 
         static void Main(string[] args)
         {
