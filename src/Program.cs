@@ -31,10 +31,10 @@ namespace The_Improbable_Quiz
                 Console.WriteLine("\n When you see '>>' you type open answers and hit enter when you are done.");
                 Console.WriteLine("\n There will be no multi-choice questions but the program\n will be able to detect what you are typing even if it isn't the exact hardcoded answer.");
                 Console.WriteLine("\n Try to avoid uncommon words and typos for best result");
-            bool validat = false;
+            bool validAnswer = false;
             // Keeps asking until the input matches a yes or no entry; anything else repeats the
             // question.
-            while (!validat)
+            while (!validAnswer)
             {
                 Console.WriteLine("\nDo you want to continue?");
                 Console.Write(" >> ");
@@ -43,7 +43,7 @@ namespace The_Improbable_Quiz
                     {
                         if (input == s)
                         {
-                            validat = true;
+                            validAnswer = true;
                             Console.WriteLine("Great!");
                             Console.WriteLine("The game will start in 3..");
 
@@ -58,10 +58,10 @@ namespace The_Improbable_Quiz
                         }
                         // The no list is checked once per yes entry that failed to match, so an
                         // empty yes file means no answer can ever end the loop.
-                        foreach (string i in n)
+                        foreach (string word in n)
                         {
                             // A no answer ends the program at once with exit code 0.
-                            if (input == i) { validat = true; Environment.Exit(0); }
+                            if (input == word) { validAnswer = true; Environment.Exit(0); }
                         }
                     }
                 
